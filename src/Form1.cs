@@ -556,6 +556,13 @@ namespace RalneVik
 
 		//
 		// Exponential Graph functionality
+		private void barExpo_ValueChanged(object sender, System.EventArgs e)
+		{
+			// Any of the three bars changes both curves, so both pictures are redrawn.
+			pbExpoGraph.Invalidate();
+			pbExpoFinal.Invalidate();
+		}
+
 		private void pbExpoGraph_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			Graphics graph = e.Graphics;
@@ -597,7 +604,7 @@ namespace RalneVik
 			// A new Pen is created on every paint and is not disposed here.
 			graph.DrawLines(new System.Drawing.Pen(SystemColors.ControlDarkDark), lines);
 
-			// Repaint
+			// This invalidates the form, not the picture box: barExpo_ValueChanged repaints the pictures
 			Invalidate(r);
 		}
 		private void pbExpoFinal_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -652,7 +659,7 @@ namespace RalneVik
 			// Show final image
 			graph.DrawEllipse(new System.Drawing.Pen(SystemColors.ControlDarkDark), widthIn-2, (r.Height-2-width), 4, 4);
 			
-			// Repaint
+			// This invalidates the form, not the picture box: barExpo_ValueChanged repaints the pictures
 			Invalidate(r);
 		}
 		#endregion
