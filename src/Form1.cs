@@ -604,7 +604,7 @@ namespace RalneVik
 			// A new Pen is created on every paint and is not disposed here.
 			graph.DrawLines(new System.Drawing.Pen(SystemColors.ControlDarkDark), lines);
 
-			// This invalidates the form, not the picture box: barExpo_ValueChanged repaints the pictures
+			// This invalidates the form, not the picture box; barExpo_ValueChanged repaints the pictures.
 			Invalidate(r);
 		}
 		private void pbExpoFinal_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -659,7 +659,7 @@ namespace RalneVik
 			// Show final image
 			graph.DrawEllipse(new System.Drawing.Pen(SystemColors.ControlDarkDark), widthIn-2, (r.Height-2-width), 4, 4);
 			
-			// This invalidates the form, not the picture box: barExpo_ValueChanged repaints the pictures
+			// This invalidates the form, not the picture box; barExpo_ValueChanged repaints the pictures.
 			Invalidate(r);
 		}
 		#endregion
