@@ -591,18 +591,16 @@ namespace RalneVik
 			{
 				double expVal = Math.Pow(e1, v) * expoMax;
 				lines[x].X = xi;
-				// Y is measured down from the top of the clip rectangle, so subtracting from its
-				// height flips the curve to grow upward. The clip rectangle is used as the whole
-				// drawing area, so a partial repaint moves the baseline.
-				lines[x].Y = (r.Height - (float)expVal);
+				// Y is measured down from the top of the picture box, so subtracting from its
+				// height flips the curve to grow upward.
+				lines[x].Y = (pbExpoGraph.ClientSize.Height - (float)expVal);
 				v += delta;
 				x++;
 				// xi mirrors x as a float so it can serve both as the X pixel and as the loop
 				// bound.
 				xi = x;
 			}while(xi<127);
-			// A new Pen is created on every paint and is not disposed here.
-			graph.DrawLines(new System.Drawing.Pen(SystemColors.ControlDarkDark), lines);
+			graph.DrawLines(SystemPens.ControlDarkDark, lines);
 
 			// This invalidates the form, not the picture box; barExpo_ValueChanged repaints the pictures.
 			Invalidate(r);
@@ -643,12 +641,12 @@ namespace RalneVik
 				}
 
 				lines[x].X = xi;
-				lines[x].Y = (r.Height - (float)expVal);
+				lines[x].Y = (pbExpoFinal.ClientSize.Height - (float)expVal);
 				v += delta;
 				x++;
 				xi = x;
 			}while(xi<127);
-			graph.DrawLines(new System.Drawing.Pen(SystemColors.ControlDarkDark), lines);
+			graph.DrawLines(SystemPens.ControlDarkDark, lines);
 
             // Both axis values are drawn by magnitude only, so negative and positive deflections
             // land on the same point of the 0..127 graph. The raw value gives the horizontal
@@ -657,7 +655,7 @@ namespace RalneVik
             int widthIn = Math.Abs(m_axisXRaw);
 
 			// Show final image
-			graph.DrawEllipse(new System.Drawing.Pen(SystemColors.ControlDarkDark), widthIn-2, (r.Height-2-width), 4, 4);
+			graph.DrawEllipse(SystemPens.ControlDarkDark, widthIn-2, (pbExpoFinal.ClientSize.Height-2-width), 4, 4);
 			
 			// This invalidates the form, not the picture box; barExpo_ValueChanged repaints the pictures.
 			Invalidate(r);

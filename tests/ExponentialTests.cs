@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +22,8 @@ namespace RalneVik.Tests
 			Settle();
 			Bitmap graphBefore = Draw(graph), finalBefore = Draw(final);
 			Assert.True(IsDiagonal(finalBefore));
+			Assert.Equal(Pixels(graphBefore), Pixels(PaintLowerHalf(graph)));
+			Assert.Equal(Pixels(finalBefore), Pixels(PaintLowerHalf(final)));
 
 			graphPaints = finalPaints = 0;
 			Get<HScrollBar>("barExpo").Value = 20;
@@ -49,6 +52,20 @@ namespace RalneVik.Tests
 		{
 			Bitmap bitmap = new Bitmap(box.Width, box.Height);
 			box.DrawToBitmap(bitmap, new Rectangle(Point.Empty, box.Size));
+			return bitmap;
+		}
+
+		// Paints the box as when only its lower half was uncovered.
+		static Bitmap PaintLowerHalf(PictureBox box)
+		{
+			Bitmap bitmap = new Bitmap(box.Width, box.Height);
+			using( Graphics graphics = Graphics.FromImage(bitmap) )
+			{
+				graphics.Clear(box.BackColor);
+				Rectangle half = new Rectangle(0, box.Height / 2, box.Width, box.Height - box.Height / 2);
+				typeof(Control).GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(box, new object[] { new PaintEventArgs(graphics, half) });
+			}
 			return bitmap;
 		}
 
