@@ -326,7 +326,7 @@ namespace RalneVik
 
         #region Functions used by unmanaged code
         // Get the window handle of the form
-        public unsafe IntPtr GetHwnd()
+        public IntPtr GetHwnd()
 		{
 			return this.Handle;
 		}
