@@ -49,10 +49,7 @@ namespace RalneVik
 		{
 			string line;
 			while( (line = Console.ReadLine()) != null )
-			{
-				string report = line;
-				Invoke((MethodInvoker)delegate { Report(report); });
-			}
+				Invoke((MethodInvoker)delegate { Report(line); });
 		}
 
 		unsafe void Report(string line)
